@@ -1,0 +1,32 @@
+using UnityEngine;
+
+public partial class GameController : MonoBehaviour {
+	void Awake() 
+	{
+		DontDestroyOnLoad(gameObject);
+	}
+
+	void Update () 
+	{
+		if (mainGame.activeSelf == false) 
+		{
+			if (Input.anyKeyDown) {
+				mainGame.gameObject.SetActive(true);
+				startGame.gameObject.SetActive(false);
+			}
+		}
+
+		// Victory shows once both green switches are active, and the game quits after 10 more
+		// seconds.
+		if (switchVerde1.activeSelf == true && switchVerde2.activeSelf == true) 
+		{
+			victory.gameObject.SetActive(true);
+			endOfTime += Time.deltaTime;
+			if (endOfTime >= 10)
+				Application.Quit();
+		}
+
+		if(Input.GetKeyUp(KeyCode.Escape))
+			Application.Quit();
+	}
+}

@@ -1,0 +1,36 @@
+using UnityEngine;
+
+public partial class GravityWell : MonoBehaviour {
+	/// <summary>
+	/// Drag is saved on entry so that exit can restore it.
+	/// </summary>
+	void OnTriggerEnter2D(Collider2D someother) 
+	{
+		if (someother.gameObject.CompareTag ("Player")) 
+			originalPlayerDrag = rbPlayer.drag;
+		
+		if (someother.gameObject.CompareTag ("Bala")) 
+			originalBulletDrag = rbBullet.drag;
+	}
+
+	/// <summary>
+	/// The well's drag is reapplied every physics step while a body stays inside.
+	/// </summary>
+	void OnTriggerStay2D(Collider2D other) 
+	{
+		if (other.gameObject.CompareTag ("Player"))
+			rbPlayer.drag = playerPowerDrag;
+		
+		if (other.gameObject.CompareTag ("Bala"))
+			rbBullet.drag = bulletPowerDrag;
+	}
+
+	void OnTriggerExit2D(Collider2D another) 
+	{
+		if (another.gameObject.CompareTag ("Player"))
+			rbPlayer.drag = originalPlayerDrag;
+
+		if (another.gameObject.CompareTag ("Bala")) 
+			rbBullet.drag = originalBulletDrag;
+	}
+}

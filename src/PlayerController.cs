@@ -1,0 +1,32 @@
+using UnityEngine;
+
+public partial class PlayerController : MonoBehaviour {
+
+	void Awake() 
+	{
+		rb = GetComponent<Rigidbody2D> ();
+		trans = GetComponent<Transform> ();
+		initialPos = transform.position;
+
+	}
+
+	void FixedUpdate() 
+	{
+
+		// A frozen position means the player is resting on a wall; only then can releasing Fire1
+		// unfreeze and launch it.
+		if (rb.constraints == RigidbodyConstraints2D.FreezePosition) 
+		{
+			if (Input.GetButtonUp("Fire1")) 
+			{
+				rb.constraints = RigidbodyConstraints2D.None;
+
+				rb.AddForce (trans.up * thrust);
+			}
+		}
+
+		if (Input.GetKeyUp (KeyCode.R))
+			transform.position = initialPos;
+
+	}
+}

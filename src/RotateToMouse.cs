@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public partial class RotateToMouse : MonoBehaviour {
+	void Update() 
+	{
+		Vector3 v = Camera.main.ScreenToWorldPoint (Input.mousePosition) - transform.position;
+		v.Normalize();
+		// This constant converts radians to degrees, so offset is also in degrees.
+		float r = Mathf.Atan2(v.y, v.x) * 57.29578f;
+		transform.rotation = Quaternion.Euler(0f,0f, r + offset);
+	}
+}
