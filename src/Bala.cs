@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class Bala : MonoBehaviour {
+	public float thrust, timeLimit; Rigidbody2D rb; Transform trans; float time;
 	void Awake() 
 	{
 		rb = GetComponent<Rigidbody2D> ();

@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class Enemy_Wisp : MonoBehaviour {
+	public float idleTime; int choice; float timer;
 	void Awake() 
 	{
 	}

@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class GameController : MonoBehaviour {
+	public GameObject startGame, mainGame, victory, switchVerde1, switchVerde2; float endOfTime;
 	void Awake() 
 	{
 		DontDestroyOnLoad(gameObject);

@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class GravityWell : MonoBehaviour {
+	public Rigidbody2D rbPlayer, rbBullet; public float playerPowerDrag, bulletPowerDrag; float originalPlayerDrag, originalBulletDrag;
 	/// <summary>
 	/// Drag is saved on entry so that exit can restore it.
 	/// </summary>

@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class PlayerController : MonoBehaviour {
+	public float thrust; Rigidbody2D rb; Transform trans; Vector3 initialPos;
 
 	void Awake() 
 	{

@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class RotateToMouse : MonoBehaviour {
+	public float offset;
 	void Update() 
 	{
 		Vector3 v = Camera.main.ScreenToWorldPoint (Input.mousePosition) - transform.position;

@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class Switch : MonoBehaviour {
+	public GameObject switchVerde;
 	void OnTriggerStay2D(Collider2D something) 
 	{
 		if (something.CompareTag ("Player")) {

@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class Tiro : MonoBehaviour {
+	public float coolDownTime; public GameObject particle; float curTime;
 	public Tiro()
 	{
 		coolDownTime = 0.1f;
