@@ -11,7 +11,10 @@ public partial class GravityWell : MonoBehaviour {
 			originalPlayerDrag = rbPlayer.drag;
 		
 		if (someother.gameObject.CompareTag ("Bala")) 
+		{
+			rbBullet = someother.GetComponent<Rigidbody2D> ();
 			originalBulletDrag = rbBullet.drag;
+		}
 	}
 
 	/// <summary>
