@@ -11,7 +11,7 @@ public partial class PlayerController : MonoBehaviour {
 
 	}
 
-	void FixedUpdate() 
+	void Update() 
 	{
 
 		// A frozen position means the player is resting on a wall; only then can releasing Fire1

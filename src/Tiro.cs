@@ -7,7 +7,7 @@ public partial class Tiro : MonoBehaviour {
 		coolDownTime = 0.1f;
 	}
 	
-	void FixedUpdate() 
+	void Update() 
 	{
 		curTime += Time.deltaTime;
 

@@ -16,7 +16,7 @@ public record struct Quaternion(float z) { public static Quaternion Euler(float 
 public struct Ray { }
 public static class Mathf { public static float Atan2(float y, float x) => MathF.Atan2(y, x); }
 public static class Time { public static float deltaTime; }
-public static class Random { static System.Random random = new(); public static int Range(int min, int max) => random.Next(min, max); }
+public static class Random { public static int Range(int min, int max) => System.Random.Shared.Next(min, max); }
 public static class Application { public static void Quit() => Environment.Exit(0); }
 public static class Input {
 	public static bool anyKeyDown; public static Vector3 mousePosition; public static string[] up = { };
