@@ -1,10 +1,11 @@
 using UnityEngine;
 
 public partial class Switch : MonoBehaviour {
-	public GameObject switchVerde;
+	public GameObject switchVerde; Collider2D player;
 	void OnTriggerStay2D(Collider2D something) 
 	{
 		if (something.CompareTag ("Player")) {
+			player = something;
 			// Releasing Fire2 while the player touches it swaps this switch for its green one.
 			if (Input.GetButtonUp("Fire2")) {
 				switchVerde.gameObject.SetActive (true);
@@ -12,4 +13,6 @@ public partial class Switch : MonoBehaviour {
 			}
 		}
 	}
+	void Update() { if (player != null) OnTriggerStay2D (player); }
+	void OnTriggerExit2D(Collider2D other) { if (other == player) player = null; }
 }
