@@ -5,14 +5,14 @@ public partial class GravityWell : MonoBehaviour {
 	/// <summary>
 	/// Drag is saved on entry so that exit can restore it.
 	/// </summary>
-	void OnTriggerEnter2D(Collider2D someother) 
+	void OnTriggerEnter2D(Collider2D other) 
 	{
-		if (someother.gameObject.CompareTag ("Player")) 
+		if (other.gameObject.CompareTag ("Player")) 
 			originalPlayerDrag = rbPlayer.drag;
 		
-		if (someother.gameObject.CompareTag ("Bala")) 
+		if (other.gameObject.CompareTag ("Bala")) 
 		{
-			rbBullet = someother.GetComponent<Rigidbody2D> ();
+			rbBullet = other.GetComponent<Rigidbody2D> ();
 			originalBulletDrag = rbBullet.drag;
 		}
 	}
@@ -29,12 +29,12 @@ public partial class GravityWell : MonoBehaviour {
 			rbBullet.drag = bulletPowerDrag;
 	}
 
-	void OnTriggerExit2D(Collider2D another) 
+	void OnTriggerExit2D(Collider2D other) 
 	{
-		if (another.gameObject.CompareTag ("Player"))
+		if (other.gameObject.CompareTag ("Player"))
 			rbPlayer.drag = originalPlayerDrag;
 
-		if (another.gameObject.CompareTag ("Bala")) 
+		if (other.gameObject.CompareTag ("Bala")) 
 			rbBullet.drag = originalBulletDrag;
 	}
 }

@@ -2,10 +2,10 @@ using UnityEngine;
 
 public partial class Switch : MonoBehaviour {
 	public GameObject switchVerde; Collider2D player;
-	void OnTriggerStay2D(Collider2D something) 
+	void OnTriggerStay2D(Collider2D other) 
 	{
-		if (something.CompareTag ("Player")) {
-			player = something;
+		if (other.CompareTag ("Player")) {
+			player = other;
 			// Releasing Fire2 while the player touches it swaps this switch for its green one.
 			if (Input.GetButtonUp("Fire2")) {
 				switchVerde.gameObject.SetActive (true);
