@@ -12,8 +12,8 @@ public partial class GameController : MonoBehaviour {
 		if (mainGame.activeSelf == false) 
 		{
 			if (Input.anyKeyDown) {
-				mainGame.gameObject.SetActive(true);
-				startGame.gameObject.SetActive(false);
+				mainGame.SetActive(true);
+				startGame.SetActive(false);
 			}
 		}
 
@@ -21,7 +21,7 @@ public partial class GameController : MonoBehaviour {
 		// seconds.
 		if (switchVerde1.activeSelf == true && switchVerde2.activeSelf == true) 
 		{
-			victory.gameObject.SetActive(true);
+			victory.SetActive(true);
 			endOfTime += Time.deltaTime;
 			if (endOfTime >= 10)
 				Application.Quit();

@@ -8,7 +8,7 @@ public partial class Switch : MonoBehaviour {
 			player = other;
 			// Releasing Fire2 while the player touches it swaps this switch for its green one.
 			if (Input.GetButtonUp("Fire2")) {
-				switchVerde.gameObject.SetActive (true);
+				switchVerde.SetActive (true);
 				gameObject.SetActive (false);
 			}
 		}

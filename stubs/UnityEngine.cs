@@ -45,7 +45,6 @@ public class GameObject : Object {
 	public string name, tag; public bool activeSelf = true; public List<Component> components = new();
 	public GameObject(string name) { this.name = name; scene.Add(this); AddComponent<Transform>(); }
 	public Transform transform => (Transform)components[0];
-	public GameObject gameObject => this;
 	public void SetActive(bool active) => activeSelf = active;
 	public bool CompareTag(string t) => tag == t;
 	public T AddComponent<T>() where T : Component, new() { var c = new T { gameObject = this }; components.Add(c); return c; }
