@@ -14,7 +14,7 @@ public record struct Vector3(float x, float y, float z) {
 }
 public record struct Quaternion(float z) { public static Quaternion Euler(float x, float y, float z) => new(z); }
 public struct Ray { }
-public static class Mathf { public static float Atan2(float y, float x) => MathF.Atan2(y, x); }
+public static class Mathf { public const float Rad2Deg = 57.29578f; public static float Atan2(float y, float x) => MathF.Atan2(y, x); }
 public static class Time { public static float deltaTime; }
 public static class Random { public static int Range(int min, int max) => System.Random.Shared.Next(min, max); }
 public static class Application { public static void Quit() => Environment.Exit(0); }
