@@ -13,7 +13,7 @@ public partial class Tiro : MonoBehaviour {
 
 		// Fire2 needs more than coolDownTime seconds since the last release; the timer resets even
 		// when the raycast misses.
-		if ((Input.GetButtonUp("Fire2")) && curTime > coolDownTime) {
+		if (Input.GetButtonUp("Fire2") && curTime > coolDownTime) {
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
 
 			if (Physics.Raycast (ray)) {
